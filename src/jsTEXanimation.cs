@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class jsTEXanimation : MonoBehaviour
 {
+    public bool isLoop;
+    public int colCount, rowCount, rowNumber, colNumber, totalCells, fps;
+    private Vector2 offset;
+
     public jsTEXanimation()
     {
         isLoop = true;
