@@ -13,7 +13,7 @@ public class Scirpt_BBRD_y : MonoBehaviour
         Vector3 backward = Camera.main.transform.position - transform.position;
         // The target becomes the camera at the object's own height, so it stays upright.
         backward.x = backward.z = 0;
-        transform.LookAt((Camera.main.transform.position - backward));
+        transform.LookAt(Camera.main.transform.position - backward);
 
     }
 
